@@ -1,0 +1,25 @@
+namespace fifaballon
+{
+	using Android.App;
+	using Android.OS;
+	using Android.Webkit;
+
+	/// <summary>
+	/// Page for 2007, with no title bar so the profile fills the screen.
+	/// </summary>
+	[Activity(MainLauncher=false,Theme = "@android:style/Theme.NoTitleBar")]
+	public class Tahun2007 : Activity
+	{
+		protected override void OnCreate(Bundle bundle)
+		{
+			base.OnCreate(bundle);
+
+			SetContentView(Resource.Layout.tahun2007);
+			WebView webView = FindViewById<WebView>(Resource.Id.webView);
+			// A plain WebViewClient keeps link taps inside this WebView.
+			webView.SetWebViewClient(new WebViewClient());
+			webView.LoadUrl("file:///android_asset/kaka.html");
+			webView.Settings.BuiltInZoomControls = true;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using Android.App;
+using Android.OS;
+using Android.Webkit;
+
+namespace fifaballon
+{
+	/// <summary>
+	/// Page for 2014, shown without a title bar.
+	/// </summary>
+	[Activity(MainLauncher=false,Theme = "@android:style/Theme.NoTitleBar")]
+	public class Tahun2014 : Activity
+	{
+		protected override void OnCreate(Bundle bundle)
+		{
+			base.OnCreate(bundle);
+
+			SetContentView(Resource.Layout.tahun2014);
+			WebView webView = FindViewById<WebView>(Resource.Id.webView);
+			webView.SetWebViewClient(new WebViewClient());
+			// This page shares ronaldo2.html with the 2008, 2013 and 2016 pages.
+			webView.LoadUrl("file:///android_asset/ronaldo2.html");
+			webView.Settings.BuiltInZoomControls = true;
+		}
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Text;
+
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using System.Net;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Specialized;
+
+namespace fifaballon
+{
+	[Activity(Theme = "@android:style/Theme.NoTitleBar", NoHistory = true)]		
+	public class Signup : Activity
+	{
+		protected override void OnCreate(Bundle savedInstanceState)
+		{
+			base.OnCreate(savedInstanceState);
+			SetContentView(Resource.Layout.Signup);
+
+			ImageView logo =FindViewById<ImageView>(Resource.Id.imageView1);
+
+			EditText username = FindViewById<EditText>(Resource.Id.editText1);
+			EditText password = FindViewById<EditText>(Resource.Id.editText2);
+
+			Button btnsvSignup = FindViewById<Button>(Resource.Id.button1);
+
+
+			if (Intent.GetStringExtra ("sPosisi") == "edit")
+			{
+				string sUsername = Intent.GetStringExtra("username");
+
+				sUsername = sUsername.Substring (0, 9);
+				var client = new WebClient();
+				var content2 = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername)); 
+				JObject dynObj2 = JObject.Parse(content2); 
+				string sData = dynObj2.GetValue("edit_event").ToString();
+				JArray objectArray = JArray.Parse(sData);
+				username.Text = objectArray[0]["username"].ToString();
+				password.Text = objectArray[0]["password"].ToString();
+			} 
+
+			btnsvSignup.Click += delegate
+			{
+				string sUsername = username.Text;
+				string sPass = password.Text;
+
+			
+
+				NameValueCollection vars = new NameValueCollection();
+				vars["username"] = sUsername;
+				vars["password"] = sPass;
+				WebClient client = new WebClient();
+				client.Encoding = System.Text.Encoding.UTF8;
+				byte[] result = client.UploadValues("http://ballot-server.example/insert_data.php?",
+					"POST", vars);
+
+				username.Text = result.ToString();
+
+				Toast.MakeText(this, "Input Data Berhasil!" , ToastLength.Short).Show();
+
+				username.Text = "";
+				password.Text = "";
+
+
+				StartActivity(typeof(Pilihan));
+			};
+		}
+	}
+}
