@@ -95,6 +95,12 @@ namespace fifaballon
 			// aapt resource value: 0x7f06001c
 			public const int button5 = 2131099676;
 			
+			// aapt resource value: 0x7f060029
+			public const int button50 = 2131099689;
+			
+			// aapt resource value: 0x7f06002a
+			public const int button51 = 2131099690;
+			
 			// aapt resource value: 0x7f06001d
 			public const int button6 = 2131099677;
 			
@@ -179,6 +185,9 @@ namespace fifaballon
 			// aapt resource value: 0x7f060020
 			public const int tableRow9 = 2131099680;
 			
+			// aapt resource value: 0x7f06002b
+			public const int textView = 2131099691;
+			
 			// aapt resource value: 0x7f060002
 			public const int textView1 = 2131099650;
 			
@@ -196,6 +205,9 @@ namespace fifaballon
 			
 			// aapt resource value: 0x7f06000c
 			public const int textView8 = 2131099660;
+			
+			// aapt resource value: 0x7f06002c
+			public const int webView = 2131099692;
 			
 			// aapt resource value: 0x7f060018
 			public const int webView1 = 2131099672;
@@ -291,64 +303,64 @@ namespace fifaballon
 			public const int Tahun1999 = 2130903065;
 			
 			// aapt resource value: 0x7f03001a
-			public const int Tahun2 = 2130903066;
+			public const int tahun2 = 2130903066;
 			
 			// aapt resource value: 0x7f03001b
-			public const int Tahun2000 = 2130903067;
+			public const int tahun2000 = 2130903067;
 			
 			// aapt resource value: 0x7f03001c
-			public const int Tahun2001 = 2130903068;
+			public const int tahun2001 = 2130903068;
 			
 			// aapt resource value: 0x7f03001d
-			public const int Tahun2002 = 2130903069;
+			public const int tahun2002 = 2130903069;
 			
 			// aapt resource value: 0x7f03001e
-			public const int Tahun2003 = 2130903070;
+			public const int tahun2003 = 2130903070;
 			
 			// aapt resource value: 0x7f03001f
-			public const int Tahun2004 = 2130903071;
+			public const int tahun2004 = 2130903071;
 			
 			// aapt resource value: 0x7f030020
-			public const int Tahun2005 = 2130903072;
+			public const int tahun2005 = 2130903072;
 			
 			// aapt resource value: 0x7f030021
-			public const int Tahun2006 = 2130903073;
+			public const int tahun2006 = 2130903073;
 			
 			// aapt resource value: 0x7f030022
-			public const int Tahun2007 = 2130903074;
+			public const int tahun2007 = 2130903074;
 			
 			// aapt resource value: 0x7f030023
-			public const int Tahun2008 = 2130903075;
+			public const int tahun2008 = 2130903075;
 			
 			// aapt resource value: 0x7f030024
-			public const int Tahun2009 = 2130903076;
+			public const int tahun2009 = 2130903076;
 			
 			// aapt resource value: 0x7f030025
-			public const int Tahun2010 = 2130903077;
+			public const int tahun2010 = 2130903077;
 			
 			// aapt resource value: 0x7f030026
-			public const int Tahun2011 = 2130903078;
+			public const int tahun2011 = 2130903078;
 			
 			// aapt resource value: 0x7f030027
-			public const int Tahun2012 = 2130903079;
+			public const int tahun2012 = 2130903079;
 			
 			// aapt resource value: 0x7f030028
-			public const int Tahun2013 = 2130903080;
+			public const int tahun2013 = 2130903080;
 			
 			// aapt resource value: 0x7f030029
-			public const int Tahun2014 = 2130903081;
+			public const int tahun2014 = 2130903081;
 			
 			// aapt resource value: 0x7f03002a
-			public const int Tahun2015 = 2130903082;
+			public const int tahun2015 = 2130903082;
 			
 			// aapt resource value: 0x7f03002b
-			public const int Tahun2016 = 2130903083;
+			public const int tahun2016 = 2130903083;
 			
 			// aapt resource value: 0x7f03002c
-			public const int Tahun3 = 2130903084;
+			public const int tahun3 = 2130903084;
 			
 			// aapt resource value: 0x7f03002d
-			public const int Tahun4 = 2130903085;
+			public const int tahun4 = 2130903085;
 			
 			static Layout()
 			{
