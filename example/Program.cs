@@ -39,7 +39,7 @@ for (string line; (line = Console.ReadLine()) != null;)
 				break;
 			case "start" when words.Length >= 2:
 				var extras = new Dictionary<string, string>();
-				foreach (string extra in words.Skip(2).SelectMany(w => w.Split(' ', StringSplitOptions.RemoveEmptyEntries)))
+				foreach (string extra in (words.ElementAtOrDefault(2) ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries))
 				{
 					string[] pair = extra.Split('=', 2);
 					extras[pair[0]] = pair.Length == 2 ? pair[1] : "";

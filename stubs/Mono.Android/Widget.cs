@@ -30,8 +30,7 @@ namespace Android.Widget
 
 	public enum ToastLength
 	{
-		Short,
-		Long
+		Short
 	}
 
 	public class Toast
