@@ -45,8 +45,17 @@ namespace fifaballon
 				string sUsername = txtusername.Text;
 				string sPass = txtpassword.Text;
 				var client = new WebClient();
-				var content = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername ?? "")+"&password="+Uri.EscapeDataString(sPass ?? "")); // PHP file with the parameter
-				JObject dynObj = JObject.Parse(content);
+				JObject dynObj;
+				try
+				{
+					var content = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername ?? "")+"&password="+Uri.EscapeDataString(sPass ?? "")); // PHP file with the parameter
+					dynObj = JObject.Parse(content);
+				}
+				catch (Exception e) when (e is WebException || e is JsonException)
+				{
+					Toast.MakeText(this, e.Message, ToastLength.Short).Show();
+					return;
+				}
 
 
 

@@ -34,14 +34,24 @@ namespace fifaballon
 			{
 				string sUsername = Intent.GetStringExtra("username");
 
-				sUsername = sUsername.Substring (0, 9);
+				sUsername = sUsername.Substring (0, Math.Min (9, sUsername.Length));
 				var client = new WebClient();
-				var content2 = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername)); 
-				JObject dynObj2 = JObject.Parse(content2); 
-				string sData = dynObj2.GetValue("edit_event").ToString();
-				JArray objectArray = JArray.Parse(sData);
-				username.Text = objectArray[0]["username"].ToString();
-				password.Text = objectArray[0]["password"].ToString();
+				try
+				{
+					var content2 = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername)); 
+					JObject dynObj2 = JObject.Parse(content2); 
+					string sData = dynObj2.GetValue("edit_event").ToString();
+					JArray objectArray = JArray.Parse(sData);
+					if (objectArray.Count > 0)
+					{
+						username.Text = objectArray[0]["username"].ToString();
+						password.Text = objectArray[0]["password"].ToString();
+					}
+				}
+				catch (Exception e) when (e is WebException || e is JsonException)
+				{
+					Toast.MakeText(this, e.Message, ToastLength.Short).Show();
+				}
 			} 
 
 			btnsvSignup.Click += delegate
@@ -56,8 +66,17 @@ namespace fifaballon
 				vars["password"] = sPass;
 				WebClient client = new WebClient();
 				client.Encoding = System.Text.Encoding.UTF8;
-				byte[] result = client.UploadValues("http://ballot-server.example/insert_data.php?",
-					"POST", vars);
+				byte[] result;
+				try
+				{
+					result = client.UploadValues("http://ballot-server.example/insert_data.php?",
+						"POST", vars);
+				}
+				catch (WebException e)
+				{
+					Toast.MakeText(this, e.Message, ToastLength.Short).Show();
+					return;
+				}
 
 				username.Text = result.ToString();
 

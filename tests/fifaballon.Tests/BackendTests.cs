@@ -102,6 +102,40 @@ namespace fifaballon.Tests
 			Activity edit = device.Start(typeof(Signup), new Dictionary<string, string> { ["sPosisi"] = "edit", ["username"] = user + "@mail" });
 			Assert.Equal(user, edit.FindViewById<EditText>(Resource.Id.editText1).Text);
 			Assert.Equal("rahasia", edit.FindViewById<EditText>(Resource.Id.editText2).Text);
+
+			// A name shorter than nine characters names its account whole; an unknown one leaves the form empty.
+			string shortUser = user.Substring(0, 6);
+			Submit(typeof(Signup), shortUser, "kunci");
+			edit = device.Start(typeof(Signup), new Dictionary<string, string> { ["sPosisi"] = "edit", ["username"] = shortUser });
+			Assert.Equal(shortUser, edit.FindViewById<EditText>(Resource.Id.editText1).Text);
+			Assert.Equal("kunci", edit.FindViewById<EditText>(Resource.Id.editText2).Text);
+			edit = device.Start(typeof(Signup), new Dictionary<string, string> { ["sPosisi"] = "edit", ["username"] = "x" + user });
+			Assert.Equal("", edit.FindViewById<EditText>(Resource.Id.editText1).Text);
+		}
+
+		[Fact]
+		public void UnreachableBackendIsToastedAndTheScreenStays()
+		{
+			IWebProxy backend = WebRequest.DefaultWebProxy;
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			WebRequest.DefaultWebProxy = new WebProxy($"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}");
+			listener.Stop();
+			try
+			{
+				Activity login = Submit(typeof(MainActivity), user, "rahasia");
+				Assert.Same(login, device.Top);
+				Activity signup = Submit(typeof(Signup), user, "rahasia");
+				Assert.Same(signup, device.Top);
+				Assert.Equal(user, signup.FindViewById<EditText>(Resource.Id.editText1).Text);
+				device.Start(typeof(Signup), new Dictionary<string, string> { ["sPosisi"] = "edit", ["username"] = user });
+				Assert.Equal(3, device.Toasts.Count);
+				Assert.DoesNotContain("Input Data Berhasil!", device.Toasts);
+			}
+			finally
+			{
+				WebRequest.DefaultWebProxy = backend;
+			}
 		}
 	}
 }
