@@ -22,10 +22,7 @@ namespace fifaballon.Tests
 			var dir = new DirectoryInfo(AppContext.BaseDirectory);
 			while (!Directory.Exists(Path.Combine(dir.FullName, "stubs", "ballot-server")))
 				dir = dir.Parent;
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
+			int port = FreePort();
 			php = Process.Start(new ProcessStartInfo("php", $"-S 127.0.0.1:{port} -t {Path.Combine(dir.FullName, "stubs", "ballot-server")}")
 			{
 				RedirectStandardOutput = true,
@@ -48,6 +45,16 @@ namespace fifaballon.Tests
 				}
 			}
 			WebRequest.DefaultWebProxy = new WebProxy($"http://127.0.0.1:{port}");
+		}
+
+		/// <summary>A loopback port that nothing listens on.</summary>
+		public static int FreePort()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
 		}
 
 		public void Dispose()
@@ -117,10 +124,7 @@ namespace fifaballon.Tests
 		public void UnreachableBackendIsToastedAndTheScreenStays()
 		{
 			IWebProxy backend = WebRequest.DefaultWebProxy;
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			WebRequest.DefaultWebProxy = new WebProxy($"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}");
-			listener.Stop();
+			WebRequest.DefaultWebProxy = new WebProxy($"http://127.0.0.1:{Backend.FreePort()}");
 			try
 			{
 				Activity login = Submit(typeof(MainActivity), user, "rahasia");
