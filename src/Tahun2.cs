@@ -4,7 +4,6 @@ namespace fifaballon
 	using Android.OS;
 	using Android.Views;
 	using Android.Widget;
-	using fifaballon;
 
 	/// <summary>
 	/// Menu for the 1990s: each button opens the page for one year, 1990 through 1999, in layout

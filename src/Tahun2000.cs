@@ -1,7 +1,6 @@
 using Android.App;
 using Android.OS;
 using Android.Webkit;
-using fifaballon;
 
 namespace fifaballon
 {

@@ -3,7 +3,6 @@ namespace fifaballon
 	using Android.App;
 	using Android.OS;
 	using Android.Webkit;
-	using fifaballon;
 
 	/// <summary>
 	/// Page for 2003, with no title bar so the profile fills the screen.

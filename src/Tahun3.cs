@@ -4,7 +4,6 @@ namespace fifaballon
 	using Android.OS;
 	using Android.Views;
 	using Android.Widget;
-	using fifaballon;
 
 	/// <summary>
 	/// Menu for the 2000s: each button opens the page for one year, 2000 through 2009, in layout

@@ -4,7 +4,6 @@ namespace fifaballon
 	using Android.OS;
 	using Android.Views;
 	using Android.Widget;
-	using fifaballon;
 
 	/// <summary>
 	/// Menu for 2010 through 2016: only seven buttons are wired, one per year.
