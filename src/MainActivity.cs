@@ -28,19 +28,19 @@ namespace fifaballon
 			EditText txtusername = FindViewById<EditText>(Resource.Id.editText1);
 			EditText txtpassword = FindViewById<EditText>(Resource.Id.editText2);
 
-			Button btnsveLogin = FindViewById<Button>(Resource.Id.button1);
+			Button btnLogin = FindViewById<Button>(Resource.Id.button1);
 
 			TextView il = FindViewById<TextView>(Resource.Id.textView17);
-			TextView il2 = FindViewById<TextView>(Resource.Id.textView18);
+			TextView txtSignup = FindViewById<TextView>(Resource.Id.textView18);
 
-			il2.Click += delegate
+			txtSignup.Click += delegate
 			{
 
 				StartActivity(typeof(Signup));
 			};
 				
 
-			btnsveLogin.Click += delegate
+			btnLogin.Click += delegate
 			{
 				string sUsername = txtusername.Text;
 				string sPass = txtpassword.Text;

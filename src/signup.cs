@@ -27,7 +27,7 @@ namespace fifaballon
 			EditText username = FindViewById<EditText>(Resource.Id.editText1);
 			EditText password = FindViewById<EditText>(Resource.Id.editText2);
 
-			Button btnsvSignup = FindViewById<Button>(Resource.Id.button1);
+			Button btnSignup = FindViewById<Button>(Resource.Id.button1);
 
 
 			if (Intent.GetStringExtra ("sPosisi") == "edit")
@@ -38,9 +38,9 @@ namespace fifaballon
 				var client = new WebClient();
 				try
 				{
-					var content2 = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername)); 
-					JObject dynObj2 = JObject.Parse(content2); 
-					string sData = dynObj2.GetValue("edit_event").ToString();
+					var content = client.DownloadString("http://ballot-server.example/login.php?username="+Uri.EscapeDataString(sUsername)); 
+					JObject dynObj = JObject.Parse(content); 
+					string sData = dynObj.GetValue("edit_event").ToString();
 					JArray objectArray = JArray.Parse(sData);
 					if (objectArray.Count > 0)
 					{
@@ -54,7 +54,7 @@ namespace fifaballon
 				}
 			} 
 
-			btnsvSignup.Click += delegate
+			btnSignup.Click += delegate
 			{
 				string sUsername = username.Text;
 				string sPass = password.Text;
